@@ -4,12 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.IO.Ports;
-using Config.Properties;
-using Config;
 using System.Threading;
 using System.Windows;
-using CustomControls;
-using SortedDictionaryCaseInsensitive;
 using System.Management;
 
 namespace CustomNamesUploaderWizard

@@ -176,24 +176,6 @@ namespace CustomNamesUploaderWizard
 
        
 
-        /// <summary>
-        /// The order of these values is the upload order. Each send state is followed by its wait
-        /// state.
-        /// </summary>
-        enum UPLOAD_CONFIGURATION_STATEMACHINE
-        {
-            SEND_ETHERNET_CONFIGURATION,
-            WAIT_RECEIVE_ETHERNET_CONFIGURATION_OK,
-            SEND_DELAYS,
-            WAIT_RECEIVE_DELAYS_OK,
-            SEND_READLIST,
-            WAIT_RECEIVE_READLIST_OK,
-            SEND_CONFIGURATION,
-            WAIT_RECEIVE_CONFIGURATION_OK,
-            DONE,
-            ERROR,
-            READY
-        }
 
 
         /// <summary>

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using Config;
 using DevComponents.Editors;
-using Message = Config.Message;
 using MessageBox = System.Windows.Forms.MessageBox;
 using System.Management;
 

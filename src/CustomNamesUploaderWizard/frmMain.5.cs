@@ -1,7 +1,6 @@
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using Config;
 using DevComponents.DotNetBar;
 
 namespace CustomNamesUploaderWizard

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lid1265Configuration;
+using static Lid1265Configuration;
 using DevComponents.DotNetBar;
 
 
