@@ -164,8 +164,8 @@ namespace CustomNamesUploaderWizard
 		public frmMain()
 		{
 			InitializeComponent();
-			// Both retry and timeout events are wired only in this constructor, so they exist only
-			// when the wizard builds its own port.
+			// The retry and timeout events are wired here; frmMain(SerialPort) runs this constructor
+			// too, so a handed-in port is written the same way.
 			m_sendRepeatCommand = new SendRepeatCommand(500, 5);
 			m_sendRepeatCommand.RetryCommandEvent += new SendRepeatCommand.RetryCommand(m_sendRepeatCommand_RetryCommandEvent);
 			m_sendRepeatCommand.TimeOutCommandEvent += new SendRepeatCommand.RetryCommand(m_sendRepeatCommand_TimeOutCommandEvent);
@@ -191,9 +191,8 @@ namespace CustomNamesUploaderWizard
 		/// <summary>
 		/// Form constructor with parameters
 		/// </summary>
-		public frmMain(SerialPort Lid1265SerialPort)
+		public frmMain(SerialPort Lid1265SerialPort) : this()
 		{
-			InitializeComponent();
 			m_spLid1265 = Lid1265SerialPort;
 		}
 

@@ -137,6 +137,11 @@ namespace CustomNamesUploaderWizard
                 m_readList.SetAvidEncrypted(cbAvidEncrypted.Checked);
             }
 
+            if (cbAsk64Bit != null)
+            {
+                m_readList.SetAsk64Bit(cbAsk64Bit.Checked);
+            }
+
             if (cbIsoHdxReadOnly != null)
             {
                 m_readList.SetIsoHdxReadOnly(cbIsoHdxReadOnly.Checked);

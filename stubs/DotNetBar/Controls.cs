@@ -31,6 +31,8 @@ namespace DevComponents.DotNetBar.Controls
     /// </summary>
     public class CheckBoxX : CheckBox
     {
+        private CheckState m_lastState;
+
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eCheckBoxStyle CheckBoxStyle { get; set; }
         public object CheckValue { get; set; }
@@ -38,11 +40,24 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
-            // Raised from OnCheckStateChanged instead, so that Checked <-> Indeterminate counts too.
+            StateChanged(e);
         }
 
         protected override void OnCheckStateChanged(EventArgs e)
         {
+            base.OnCheckStateChanged(e);
+            StateChanged(e);
+        }
+
+        private void StateChanged(EventArgs e)
+        {
+            // Windows Forms raises CheckedChanged only between checked and unchecked, and mono
+            // raises CheckStateChanged only from CheckState: this raises it once for every change.
+            if (CheckState == m_lastState)
+            {
+                return;
+            }
+            m_lastState = CheckState;
             if (CheckBoxStyle == eCheckBoxStyle.RadioButton && Checked && Parent != null)
             {
                 foreach (Control control in Parent.Controls)
@@ -54,7 +69,6 @@ namespace DevComponents.DotNetBar.Controls
                     }
                 }
             }
-            base.OnCheckStateChanged(e);
             base.OnCheckedChanged(e);
         }
 
