@@ -13,6 +13,27 @@ using DevComponents.DotNetBar.Controls;
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
+/// Config keeps the port choice in the user's application data folder: each test gets a new one.
+/// </summary>
+public abstract class WithOwnSettings : IDisposable
+{
+    readonly string m_settings = Path.Combine(Path.GetTempPath(), "lid1265-tests-" + Guid.NewGuid());
+
+    protected WithOwnSettings()
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", m_settings);
+    }
+
+    public void Dispose()
+    {
+        if (Directory.Exists(m_settings))
+        {
+            Directory.Delete(m_settings, true);
+        }
+    }
+}
+
+/// <summary>
 /// The virtual serial cable (socat) with the reader stand-in at its far end, as the README's start
 /// command sets them up. The program's end is listed as a serial port of this machine.
 /// </summary>
@@ -149,6 +170,12 @@ sealed class WizardDriver : IDisposable
         Xunit.Assert.True(IsOn(page), Wizard.SelectedPage.Name);
     }
 
+    public void Back()
+    {
+        Button("< Back").PerformClick();
+        Pump();
+    }
+
     public void WaitFor(string page)
     {
         WaitUntil(() => IsOn(page));
@@ -166,6 +193,25 @@ sealed class WizardDriver : IDisposable
         list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(item => item.ToString().StartsWith(text + " ") || item.ToString() == text);
         typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
         Pump();
+    }
+
+    /// <summary>Answers the next message box shown on this thread by pressing one of its buttons.</summary>
+    public static void AnswerMessageBox(string button)
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+            {
+                Button answer = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == button);
+                if (answer != null)
+                {
+                    timer.Stop();
+                    answer.PerformClick();
+                }
+            }
+        };
+        timer.Start();
     }
 
     public static void Pump()

@@ -7,24 +7,8 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
 
-public class WizardTests : IDisposable
+public class WizardTests : WithOwnSettings
 {
-    readonly string m_settings = Path.Combine(Path.GetTempPath(), "lid1265-tests-" + Guid.NewGuid());
-
-    public WizardTests()
-    {
-        // Config keeps the port choice in the user's application data folder: a new one each test.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", m_settings);
-    }
-
-    public void Dispose()
-    {
-        if (Directory.Exists(m_settings))
-        {
-            Directory.Delete(m_settings, true);
-        }
-    }
-
     [Fact]
     public void StartShowsTheWelcomePage()
     {
