@@ -43,6 +43,7 @@ sealed class ReaderCable : IDisposable
     public const string PortName = "COMUSB7";
     static readonly string ReaderEnd = Path.Combine(Path.GetTempPath(), "lid1265-reader-end");
     readonly Process m_cable;
+    readonly FileStream m_readerEndHeld;
     readonly StringBuilder m_log = new StringBuilder();
     Process m_reader;
 
@@ -52,6 +53,8 @@ sealed class ReaderCable : IDisposable
         File.Delete(ReaderEnd);
         m_cable = Start("socat", "pty,raw,echo=0,link=" + ProgramEnd + " pty,raw,echo=0,link=" + ReaderEnd);
         WizardDriver.WaitUntil(() => File.Exists(ProgramEnd) && File.Exists(ReaderEnd));
+        // Held open so that the cable stays up while the reader stand-in is stopped.
+        m_readerEndHeld = new FileStream(ReaderEnd, FileMode.Open, FileAccess.Write);
         StartReader(firmware);
     }
 
@@ -94,6 +97,7 @@ sealed class ReaderCable : IDisposable
         }
         m_cable.Kill();
         m_cable.WaitForExit();
+        m_readerEndHeld.Dispose();
     }
 }
 
@@ -195,6 +199,13 @@ sealed class WizardDriver : IDisposable
         Pump();
     }
 
+    /// <summary>The text of the message box that is open, on any thread, or "".</summary>
+    public static string MessageBoxText()
+    {
+        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
+        return box == null ? "" : box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box).ToString();
+    }
+
     /// <summary>Answers the next message box shown on this thread by pressing one of its buttons.</summary>
     public static void AnswerMessageBox(string button)
     {
@@ -228,7 +239,7 @@ sealed class WizardDriver : IDisposable
         Stopwatch watch = Stopwatch.StartNew();
         while (!condition())
         {
-            Xunit.Assert.True(watch.ElapsedMilliseconds < 10000, "timed out");
+            Xunit.Assert.True(watch.ElapsedMilliseconds < 10000, "timed out; message box: " + MessageBoxText());
             Pump();
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Windows.Forms;
 using CustomNamesUploaderWizard;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -62,6 +63,99 @@ public class WizardTests : WithOwnSettings
             Assert.Equal("3800", wizard.Bytes.ReadListBytes.GetTransponderListString());
             Assert.Equal("192.168.1.100", wizard.Bytes.EthernetConfigBytes.GetIpAddress());
             Assert.True(wizard.Get<CheckBoxX>("cbSendIdWithChecksum").Visible);
+        }
+    }
+
+    [Fact]
+    public void AReaderThatDoesNotAnswerGivesRetry()
+    {
+        using (ReaderCable reader = new ReaderCable())
+        {
+            reader.StopReader();
+            using (WizardDriver wizard = new WizardDriver(new frmMain()))
+            {
+                wizard.Next();
+                wizard.ChoosePort(ReaderCable.PortName, "9600");
+                wizard.Next();
+                WizardDriver.WaitUntil(() => WizardDriver.MessageBoxText() == "Timeout on receiving version string");
+                reader.StartReader("LID1265 V1.1.0");
+                WizardDriver.AnswerMessageBox("Retry");
+                wizard.WaitFor("wizPagSerialCommunicationSettings");
+            }
+        }
+    }
+
+    [Fact]
+    public void APortThatWillNotOpenShowsItsError()
+    {
+        using (WizardDriver wizard = new WizardDriver(new frmMain(new SerialPort("/dev/ttyUSB99"))))
+        {
+            wizard.Next();
+            WizardDriver.WaitUntil(() => WizardDriver.MessageBoxText().StartsWith("Error while opening comport:"));
+            WizardDriver.AnswerMessageBox("OK");
+            WizardDriver.WaitUntil(() => WizardDriver.MessageBoxText() == "");
+            Assert.True(wizard.IsOn("wizPagTestCommunication"));
+        }
+    }
+
+    [Fact]
+    public void UploadSendsThePagesBytesAndTheReaderKeepsThem()
+    {
+        using (ReaderCable reader = new ReaderCable())
+        {
+            using (WizardDriver wizard = WizardDriver.ReadReader())
+            {
+                wizard.NextTo("wizPagAdditionalCommunicationSettings");
+                wizard.Get<CheckBoxX>("cbUsbHidSendCode").Checked = true;
+                wizard.NextTo("wizPagLcd");
+                wizard.Next();
+                wizard.WaitFor("wizPagDone");
+                Assert.Equal("New configuration uploaded without any errors", wizard.Get<Label>("lblResult").Text);
+                Assert.True(wizard.Button("Finish").Enabled);
+                wizard.Button("Finish").PerformClick();
+                Assert.False(wizard.Form.Visible);
+            }
+            Assert.Contains("'cEC0A80164FFFFFF00C0A80101C0A80101\\r' -> 'cEOK\\r'", reader.Log);
+            Assert.Contains("'cD0014000A000500050005\\r' -> 'cDOK\\r'", reader.Log);
+            Assert.Contains("'cR3800\\r' -> 'cROK\\r'", reader.Log);
+            Assert.Contains("'c84003110333301051A000001041100\\r' -> 'cOK\\r'", reader.Log);
+            using (WizardDriver wizard = WizardDriver.ReadReader())
+            {
+                Assert.True(wizard.Bytes.ConfigBytes.GetUsbHidSendCode());
+            }
+        }
+    }
+
+    [Fact]
+    public void UploadToAReaderThatStoppedAnsweringShowsTheError()
+    {
+        using (ReaderCable reader = new ReaderCable())
+        using (WizardDriver wizard = WizardDriver.ReadReader())
+        {
+            wizard.NextTo("wizPagLcd");
+            reader.StopReader();
+            wizard.Next();
+            wizard.WaitFor("wizPagDone");
+            Assert.Equal("Error while sending new configuration", wizard.Get<Label>("lblResult").Text);
+        }
+    }
+
+    [Fact]
+    public void AHandedInPortGoesStraightToReadingAndUploadsThroughIt()
+    {
+        using (ReaderCable reader = new ReaderCable())
+        using (SerialPort port = new SerialPort(ReaderCable.ProgramEnd))
+        using (WizardDriver wizard = new WizardDriver(new frmMain(port)))
+        {
+            wizard.Next();
+            wizard.WaitFor("wizPagSerialCommunicationSettings");
+            Assert.Empty(wizard.Get<ComboBoxEx>("cbBaudrate").Items);
+            Assert.True(port.IsOpen);
+            wizard.NextTo("wizPagLcd");
+            wizard.Next();
+            wizard.WaitFor("wizPagDone");
+            Assert.Equal("New configuration uploaded without any errors", wizard.Get<Label>("lblResult").Text);
+            Assert.Contains("'c84001110333301051A000001041100\\r' -> 'cOK\\r'", reader.Log);
         }
     }
 }
