@@ -43,9 +43,6 @@ namespace DevComponents.DotNetBar
     public class WizardPage : Panel
     {
         private eWizardButtonState m_nextButtonEnabled;
-        private eWizardButtonState m_finishButtonEnabled;
-        private eWizardButtonState m_cancelButtonEnabled;
-        private eWizardButtonState m_cancelButtonVisible;
 
         public event WizardPageChangeEventHandler AfterPageDisplayed;
         public event CancelEventHandler NextButtonClick;
@@ -57,29 +54,15 @@ namespace DevComponents.DotNetBar
         public ElementStyle Style { get; } = new ElementStyle();
         public ElementStyle StyleMouseDown { get; } = new ElementStyle();
         public ElementStyle StyleMouseOver { get; } = new ElementStyle();
+        public eWizardButtonState FinishButtonEnabled { get; set; }
+        public eWizardButtonState CancelButtonEnabled { get; set; }
+        public eWizardButtonState CancelButtonVisible { get; set; }
 
+        /// <summary>The program changes this one while the page is shown.</summary>
         public eWizardButtonState NextButtonEnabled
         {
             get { return m_nextButtonEnabled; }
             set { m_nextButtonEnabled = value; ButtonStateChanged(); }
-        }
-
-        public eWizardButtonState FinishButtonEnabled
-        {
-            get { return m_finishButtonEnabled; }
-            set { m_finishButtonEnabled = value; ButtonStateChanged(); }
-        }
-
-        public eWizardButtonState CancelButtonEnabled
-        {
-            get { return m_cancelButtonEnabled; }
-            set { m_cancelButtonEnabled = value; ButtonStateChanged(); }
-        }
-
-        public eWizardButtonState CancelButtonVisible
-        {
-            get { return m_cancelButtonVisible; }
-            set { m_cancelButtonVisible = value; ButtonStateChanged(); }
         }
 
         private void ButtonStateChanged()
