@@ -9,13 +9,19 @@ namespace DevComponents.DotNetBar
 {
     public class LabelX : Label
     {
+        private StringAlignment m_textAlignment;
+
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public Color SingleLineColor { get; set; }
 
         public StringAlignment TextAlignment
         {
-            get { return TextAlign == ContentAlignment.MiddleRight ? StringAlignment.Far : TextAlign == ContentAlignment.MiddleCenter ? StringAlignment.Center : StringAlignment.Near; }
-            set { TextAlign = value == StringAlignment.Far ? ContentAlignment.MiddleRight : value == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft; }
+            get { return m_textAlignment; }
+            set
+            {
+                m_textAlignment = value;
+                TextAlign = value == StringAlignment.Far ? ContentAlignment.MiddleRight : value == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+            }
         }
     }
 

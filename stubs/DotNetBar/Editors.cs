@@ -12,11 +12,6 @@ namespace DevComponents.Editors
     public class ComboItem
     {
         public string Text { get; set; }
-
-        public override string ToString()
-        {
-            return Text;
-        }
     }
 
     public class InputButton
