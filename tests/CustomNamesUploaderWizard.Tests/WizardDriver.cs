@@ -246,6 +246,9 @@ sealed class WizardDriver : IDisposable
 
     public void Dispose()
     {
+        // A command left unanswered keeps its timer on the worker's pool thread, which a later
+        // test may pump: stop it as an answer would.
+        Get<SendRepeatCommand>("m_sendRepeatCommand").ReceivedResponce();
         Form.Close();
         Form.Dispose();
         Pump();
