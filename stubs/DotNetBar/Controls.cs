@@ -80,7 +80,16 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override void OnClick(EventArgs e)
         {
-            if (CheckBoxStyle != eCheckBoxStyle.RadioButton || !Checked)
+            if (ThreeState && AutoCheck)
+            {
+                // A click goes Unchecked, Checked, Indeterminate, as in Windows Forms; mono goes
+                // the other way round, so the state is set here and mono's step is skipped.
+                CheckState = (CheckState)(((int)CheckState + 1) % 3);
+                AutoCheck = false;
+                base.OnClick(e);
+                AutoCheck = true;
+            }
+            else if (CheckBoxStyle != eCheckBoxStyle.RadioButton || !Checked)
             {
                 base.OnClick(e);
             }

@@ -1,6 +1,6 @@
 // Stand-in for the styling parts of DevComponents DotNetBar, a commercial WinForms control suite
-// that no registry here serves. Written from this project's callers: every member here only holds
-// the value the designer files give it.
+// that no registry here serves. Written from this project's callers: the styles only hold the
+// values the designer files give them, and BalloonTip shows its text as a tool tip.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

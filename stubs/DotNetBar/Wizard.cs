@@ -36,8 +36,6 @@ namespace DevComponents.DotNetBar
             : base(newPage, oldPage, pageChangeSource)
         {
         }
-
-        public bool Cancel { get; set; }
     }
 
     public class WizardPage : Panel
@@ -147,7 +145,7 @@ namespace DevComponents.DotNetBar
         }
 
         public WizardPageCollection WizardPages { get; }
-        public WizardPage SelectedPage { get; private set; }
+        private WizardPage SelectedPage { get; set; }
 
         public string CancelButtonText
         {
@@ -214,7 +212,7 @@ namespace DevComponents.DotNetBar
 
             WizardCancelPageChangeEventArgs changing = new WizardCancelPageChangeEventArgs(newPage, oldPage, source);
             WizardPageChanging?.Invoke(this, changing);
-            if (changing.Cancel || changing.NewPage == null)
+            if (changing.NewPage == null)
             {
                 return;
             }

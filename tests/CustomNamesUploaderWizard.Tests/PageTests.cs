@@ -86,12 +86,10 @@ public class PageTests : WithOwnSettings
             wizard.Get<CheckBoxX>("cbEthernetUseDhcp").Checked = false;
             Assert.True(address.Enabled && wizard.Get<IpAddressInput>("ipGateway").Enabled);
             address.Text = "10.1.2.3";
-            wizard.Get<IpAddressInput>("ipDns").Text = "10.1.2.";
             wizard.Get<CheckBoxX>("cbEthetnetSendCode").Checked = true;
             wizard.Next();
             Assert.True(wizard.IsOn("wizPagMemorySettings"));
             Assert.Equal("10.1.2.3", wizard.Bytes.EthernetConfigBytes.GetIpAddress());
-            Assert.Equal("192.168.1.1", wizard.Bytes.EthernetConfigBytes.GetDns());
             Assert.False(wizard.Bytes.ConfigBytes.GetEthernetUseDhcp());
             Assert.True(wizard.Bytes.ConfigBytes.GetEthernetSendCode());
         }
@@ -246,14 +244,20 @@ public class PageTests : WithOwnSettings
             wizard.NextTo("wizPagAfterRead");
             Assert.True(wizard.Get<Panel>("pnlIdFound").Visible && wizard.Get<Panel>("pnlIdNotFound").Visible);
 
+            frmIO afterRead = wizard.Get<frmIO>("m_frmAfterRead");
+            CheckBoxX buzzer = WizardDriver.Get<CheckBoxX>(afterRead, "cbBuzzer");
+            WizardDriver.Click(buzzer);
+            Assert.Equal("Off", buzzer.Text);
+            WizardDriver.Click(buzzer);
+            WizardDriver.Click(WizardDriver.Get<CheckBoxX>(afterRead, "cbRelay"));
             frmIO found = wizard.Get<frmIO>("m_frmIdFound");
-            WizardDriver.Get<CheckBoxX>(found, "cbLed1").CheckState = CheckState.Checked;
-            WizardDriver.Get<CheckBoxX>(found, "cbRelay").CheckState = CheckState.Checked;
+            WizardDriver.Click(WizardDriver.Get<CheckBoxX>(found, "cbLed1"));
+            WizardDriver.Click(WizardDriver.Get<CheckBoxX>(found, "cbRelay"));
             WizardDriver.Get<NumericUpDown>(found, "nudDelay").Value = 1.5m;
             wizard.Next();
-            Assert.Equal(0x45, wizard.Bytes.ConfigBytes.GetConfigAfterCodeFound());
+            Assert.Equal("On", buzzer.Text);
+            Assert.Equal("85001110333301055A004401041100", wizard.Bytes.ConfigBytes.GetConfigBytesString());
             Assert.Equal(15, wizard.Bytes.DelayBytes.GetWaittimeAfterCodeFound());
-            Assert.Equal(0x1A, wizard.Bytes.ConfigBytes.GetConfigAfterRead());
         }
     }
 

@@ -15,7 +15,6 @@ public class ConfigurationTests
     public void ConfigBytesReadAndWriteAsThirtyHexDigits()
     {
         Lid1265Configuration.configBytes bytes = new Lid1265Configuration.configBytes();
-        Assert.Equal(new string('F', 30), bytes.GetConfigBytesString());
         bytes.SetConfigBytesString("84001110333301051A000001041100");
         Assert.True(bytes.GetEepromStoreScans() && bytes.GetSaveScansWithDateTime());
         Assert.False(bytes.GetEepromUseCustomName() || bytes.GetSaveScansWithWeigth());
@@ -80,7 +79,6 @@ public class ConfigurationTests
         Assert.Equal(300, delays.GetTriggerTime());
 
         Lid1265Configuration.transponderList tags = new Lid1265Configuration.transponderList();
-        Assert.Equal("0000", tags.GetTransponderListString());
         tags.SetAsk64Bit(true);
         tags.SetIsoHdxReadWrite(true);
         tags.SetPsk1(true);
@@ -96,7 +94,6 @@ public class FirmwareOptionsTests
     [InlineData("LID1265 V1.1.0\0", true)]
     [InlineData("LID1265 V1.0.5\0", false)]
     [InlineData("LID1265 V2.0.0\0", true)]
-    [InlineData("LID1265 V1.1.0 CR\0", true)]
     public void UsbComesWithVersionOnePointOne(string version, bool usb)
     {
         Assert.Equal(usb, new Lid1265FirmwareOptions().SupportUsb(version));

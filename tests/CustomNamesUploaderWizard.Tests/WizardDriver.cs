@@ -150,7 +150,7 @@ sealed class WizardDriver : IDisposable
 
     public bool IsOn(string page)
     {
-        return Wizard.SelectedPage == Get<WizardPage>(page);
+        return Get<WizardPage>(page).Visible;
     }
 
     public Button Button(string text)
@@ -171,7 +171,7 @@ sealed class WizardDriver : IDisposable
         {
             Next();
         }
-        Xunit.Assert.True(IsOn(page), Wizard.SelectedPage.Name);
+        Xunit.Assert.True(IsOn(page), page);
     }
 
     public void Back()
@@ -183,6 +183,12 @@ sealed class WizardDriver : IDisposable
     public void WaitFor(string page)
     {
         WaitUntil(() => IsOn(page));
+    }
+
+    /// <summary>Clicks a check box as a user does.</summary>
+    public static void Click(CheckBoxX box)
+    {
+        typeof(CheckBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
     }
 
     /// <summary>Picks the items as a user does: in each list, then closing the list.</summary>

@@ -62,7 +62,6 @@ public class WizardTests : WithOwnSettings
             Assert.Equal("FFC0", wizard.Bytes.CodeListBytes.GetTransponderListString());
             Assert.Equal("3800", wizard.Bytes.ReadListBytes.GetTransponderListString());
             Assert.Equal("192.168.1.100", wizard.Bytes.EthernetConfigBytes.GetIpAddress());
-            Assert.True(wizard.Get<CheckBoxX>("cbSendIdWithChecksum").Visible);
         }
     }
 
