@@ -67,7 +67,7 @@ class Lid1265FirmwareOptions
         // Only the major and minor numbers decide the result. For "V1.0.5", 1 is not above 1 and 0
         // is below 1, so this returns false.
         if (nVersion[0] > 1) return true;
-        if (nVersion[1] >= 1) return true;
+        if ((nVersion[0] == 1) && (nVersion[1] >= 1)) return true;
 
         return false;
     }

@@ -15,6 +15,7 @@ namespace CustomNamesUploaderWizard
             {
                 G.DrawImage(image, new Point(i, 0));
             }
+            G.Dispose();
             pic.Image = backup;
         }
     }

@@ -308,10 +308,9 @@ namespace CustomNamesUploaderWizard
                         receivedString += m_spLid1265.ReadExisting();
                         if ((receivedString.Length > 0) && receivedString.Contains('\r'))
                         {
-                            // This matches "CR" anywhere in the buffer, not only at the start.
-                            // Substring(2) below still drops the first two characters, so the
-                            // reply is expected to begin with "CR".
-                            if (receivedString.Contains("CR"))
+                            // Index 1 always exists here, as in the Ethernet step below. Substring(2)
+                            // then drops the "CR" prefix.
+                            if ((receivedString[0] == 'C') && (receivedString[1] == 'R'))
                             {
                                 if (receivedString.Contains("OK\r"))
                                 {
@@ -625,7 +624,9 @@ namespace CustomNamesUploaderWizard
         private void wizPagReadlist_AfterPageDisplayed(object sender, DevComponents.DotNetBar.WizardPageChangeEventArgs e)
         {
             // The read-list form is rebuilt from the current bytes each time the page is shown.
-            // Clearing first keeps a single instance in the panel.
+            // Disposing the old one and clearing first keeps a single instance in the panel.
+            if (m_transponderTypesForm != null)
+                m_transponderTypesForm.Dispose();
             pnlReadlist.Controls.Clear();
             m_transponderTypesForm = new frmTransponderTypes(m_Lid1265ConfigBytes.CodeListBytes, m_Lid1265ConfigBytes.ReadListBytes, m_Lid1265ConfigBytes.ConfigBytes, m_Lid1265ConfigBytes.ConfigBytes.GetMultiCoil(), firmwareVersion);
             // A Form must have TopLevel false before it can be added to another control's
@@ -646,7 +647,14 @@ namespace CustomNamesUploaderWizard
         private void wizPagAfterRead_AfterPageDisplayed(object sender, DevComponents.DotNetBar.WizardPageChangeEventArgs e)
         {
             // New frmIO instances are created on each display, each loaded with its config byte
-            // and matching wait time from the delay bytes.
+            // and matching wait time from the delay bytes. The ones from an earlier display are
+            // disposed, which also takes them out of their panels.
+            if (m_frmAfterRead != null)
+            {
+                m_frmAfterRead.Dispose();
+                m_frmIdFound.Dispose();
+                m_frmIdNotFound.Dispose();
+            }
             m_frmAfterRead = new frmIO("After read", m_Lid1265ConfigBytes.ConfigBytes.GetConfigAfterRead(), m_Lid1265ConfigBytes.DelayBytes.GetWaittimeAfterRead());
             m_frmIdFound = new frmIO("After code found", m_Lid1265ConfigBytes.ConfigBytes.GetConfigAfterCodeFound(), m_Lid1265ConfigBytes.DelayBytes.GetWaittimeAfterCodeFound());
             m_frmIdNotFound = new frmIO("After code not found", m_Lid1265ConfigBytes.ConfigBytes.GetConfigAfterCodeNotFound(), m_Lid1265ConfigBytes.DelayBytes.GetWaittimeAfterCodeNotFound());

@@ -37,6 +37,8 @@ namespace CustomNamesUploaderWizard
             cbIgnoreSameId.Checked = m_Lid1265ConfigBytes.ConfigBytes.GetIgnoreSameId();
 
             // During Read Configuration
+            if (m_ioDuringRead != null)
+                m_ioDuringRead.Dispose();
             pnlLedDuringRead.Controls.Clear();
             m_ioDuringRead = new frmIODuringRead("Led settings", m_Lid1265ConfigBytes.ConfigBytes.GetConfigDuringRead());
             // A form has to be non-top-level before it can be placed in a panel's Controls.
@@ -179,9 +181,10 @@ namespace CustomNamesUploaderWizard
 
 
         /// <summary>
-        /// Runs on the background worker and loops until READY. The upload order is fixed: network
-        /// settings, delays, code list, then main settings. Each step sends its command and then
-        /// polls for a reply that starts with the same prefix and contains "OK\r".
+        /// Runs on the background worker and loops until READY, or until a port that will not open
+        /// cancels it. The upload order is fixed: network settings, delays, code list, then main
+        /// settings. Each step sends its command and then polls for a reply that starts with the
+        /// same prefix and contains "OK\r".
         /// </summary>
         private void bwUploadConfiguration_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -199,7 +202,7 @@ namespace CustomNamesUploaderWizard
 
             Stopwatch m_runTime = new Stopwatch();
             m_runTime.Start();
-            while (stateMachine != UPLOAD_CONFIGURATION_STATEMACHINE.READY)
+            while (!bgwUploadConfiguration.CancellationPending && (stateMachine != UPLOAD_CONFIGURATION_STATEMACHINE.READY))
             {
                 switch (stateMachine)
                 {
@@ -212,8 +215,11 @@ namespace CustomNamesUploaderWizard
                             }
                             catch (Exception ex)
                             {
-                                bgwTestCommuncationAndRetrieveConfig.CancelAsync();
+                                // Nothing is sent: the loop ends on CancellationPending with
+                                // Result still false.
+                                bgwUploadConfiguration.CancelAsync();
                                 MessageBox.Show("Error while opening comport:" + Environment.NewLine + ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                break;
                             }
                         
                         // Commands are framed as a prefix, the payload string and a carriage
@@ -350,8 +356,8 @@ namespace CustomNamesUploaderWizard
         private void bgwUploadConfiguration_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Shows the success or error text and icon, depending on whether the worker reached
-            // DONE.
-            if ((bool)e.Result)
+            // DONE. Result cannot be read when the work threw, which counts as an error.
+            if ((e.Error == null) && (bool)e.Result)
             {
                 lblResult.Text = "New configuration uploaded without any errors";
                 pbResult.Image = ConfigWizard.Properties.Resources.ok_icon;

@@ -231,14 +231,15 @@ namespace CustomNamesUploaderWizard
             ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity");
             foreach (ManagementObject queryObj in searcher.Get())
             {
-                if (queryObj["Caption"].ToString().Contains("(COM"))
+                // Some devices have no caption; they are skipped.
+                if (Convert.ToString(queryObj["Caption"]).Contains("(COM"))
                 {
                     string joiner = (string)queryObj["Caption"];
-                    // This assumes the first '(' opens the port name and the caption ends with
+                    // This assumes the last '(' opens the port name and the caption ends with
                     // ')'. For example, "USB Serial Port (COM3)" has '(' at 16 and length 22,
                     // giving Substring(17, 4) = "COM3".
-                    string portName = joiner.Substring(joiner.IndexOf('(') + 1, joiner.Length - joiner.IndexOf('(') - 2);
-                    string description = joiner.Substring(0, joiner.IndexOf('('));
+                    string portName = joiner.Substring(joiner.LastIndexOf('(') + 1, joiner.Length - joiner.LastIndexOf('(') - 2);
+                    string description = joiner.Substring(0, joiner.LastIndexOf('('));
                     // The item reads "COM3 | USB Serial Port ". cbBaudrate_DropDownChange relies
                     // on the space before '|' to cut the port name back out.
                     string result = String.Format("{0} | {1}", portName, description);
@@ -251,10 +252,9 @@ namespace CustomNamesUploaderWizard
 			{
 				for(int i = 0; i < cbComport.Items.Count; i++)
 				{
-					// Matching is by substring and the loop does not stop, so when several items
-					// contain the name, the last one wins. "COM1" matches both "COM1 | ..." and
+					// Matching is on the name before " |", so "COM1" matches "COM1 | ..." and not
 					// "COM10 | ...".
-					if(cbComport.Items[i].ToString().Contains(m_spLid1265.PortName))
+					if(cbComport.Items[i].ToString().StartsWith(m_spLid1265.PortName + " |"))
 					{
 						cbComport.SelectedIndex = i;
 					}

@@ -245,6 +245,7 @@ public class PageTests : WithOwnSettings
             Assert.True(wizard.Get<Panel>("pnlIdFound").Visible && wizard.Get<Panel>("pnlIdNotFound").Visible);
 
             frmIO afterRead = wizard.Get<frmIO>("m_frmAfterRead");
+            Assert.Same(afterRead, Assert.Single(wizard.Get<Panel>("pnlAfterRead").Controls));
             CheckBoxX buzzer = WizardDriver.Get<CheckBoxX>(afterRead, "cbBuzzer");
             WizardDriver.Click(buzzer);
             Assert.Equal("Off", buzzer.Text);

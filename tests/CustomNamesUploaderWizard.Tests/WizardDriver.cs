@@ -45,10 +45,12 @@ sealed class ReaderCable : IDisposable
     readonly Process m_cable;
     readonly FileStream m_readerEndHeld;
     readonly StringBuilder m_log = new StringBuilder();
+    readonly bool m_strayByteBeforeReadList;
     Process m_reader;
 
-    public ReaderCable(string firmware = "LID1265 V1.1.0")
+    public ReaderCable(string firmware = "LID1265 V1.1.0", bool strayByteBeforeReadList = false)
     {
+        m_strayByteBeforeReadList = strayByteBeforeReadList;
         File.Delete(ProgramEnd);
         File.Delete(ReaderEnd);
         m_cable = Start("socat", "pty,raw,echo=0,link=" + ProgramEnd + " pty,raw,echo=0,link=" + ReaderEnd);
@@ -71,7 +73,12 @@ sealed class ReaderCable : IDisposable
         {
             stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
         }
-        m_reader = Start("python3", "-u " + Path.Combine(stubs, "stubs/reader/lid1265_reader.py") + " " + ReaderEnd + " --version \"" + firmware + "\"");
+        string reader = Path.Combine(stubs, "stubs/reader");
+        string run = m_strayByteBeforeReadList
+            // A line feed left on the line arrives ahead of the read-list reply.
+            ? "-c \"import sys; sys.path.insert(0, '" + reader + "'); import lid1265_reader as r; a = r.answer; r.answer = lambda c, v: ('\\n' if c == 'CR' else '') + a(c, v); r.main()\""
+            : Path.Combine(reader, "lid1265_reader.py");
+        m_reader = Start("python3", "-u " + run + " " + ReaderEnd + " --version \"" + firmware + "\"");
         m_reader.OutputDataReceived += (sender, e) => { lock (m_log) m_log.AppendLine(e.Data); };
         m_reader.BeginOutputReadLine();
         Thread.Sleep(300);

@@ -50,10 +50,12 @@ public class WizardTests : WithOwnSettings
         }
     }
 
-    [Fact]
-    public void ReadingTheReaderFillsTheSettingsPages()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ReadingTheReaderFillsTheSettingsPages(bool strayByteBeforeReadList)
     {
-        using (ReaderCable reader = new ReaderCable())
+        using (ReaderCable reader = new ReaderCable(strayByteBeforeReadList: strayByteBeforeReadList))
         using (WizardDriver wizard = WizardDriver.ReadReader())
         {
             Assert.Equal(100, wizard.Get<ProgressBarX>("pbTestingCommunication").Value);
@@ -134,6 +136,25 @@ public class WizardTests : WithOwnSettings
             wizard.NextTo("wizPagLcd");
             reader.StopReader();
             wizard.Next();
+            wizard.WaitFor("wizPagDone");
+            Assert.Equal("Error while sending new configuration", wizard.Get<Label>("lblResult").Text);
+        }
+    }
+
+    [Fact]
+    public void UploadThroughAPortThatWillNotOpenShowsTheError()
+    {
+        using (new ReaderCable())
+        using (WizardDriver wizard = WizardDriver.ReadReader())
+        {
+            wizard.NextTo("wizPagLcd");
+            // As when the reader's adapter is pulled out: the port is closed and cannot be opened.
+            SerialPort port = wizard.Get<SerialPort>("m_spLid1265");
+            port.Close();
+            port.PortName = "/dev/ttyUSB99";
+            wizard.Next();
+            WizardDriver.WaitUntil(() => WizardDriver.MessageBoxText().StartsWith("Error while opening comport:"));
+            WizardDriver.AnswerMessageBox("OK");
             wizard.WaitFor("wizPagDone");
             Assert.Equal("Error while sending new configuration", wizard.Get<Label>("lblResult").Text);
         }
