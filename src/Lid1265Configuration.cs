@@ -837,7 +837,7 @@ public class Lid1265Configuration
         /// <summary>
         /// set the output of Relay high after reading a valid transponder
         /// </summary>
-        public void GetRelayAfterRead(bool value)
+        public void SetRelayAfterRead(bool value)
         {
             m_configBytes[8] = (value ? (byte)(m_configBytes[8] | 0x40) : (byte)(m_configBytes[8] & ~0x40));
         }
@@ -956,7 +956,7 @@ public class Lid1265Configuration
         /// <summary>
         /// set if the relay should go high when the code is not found
         /// </summary>
-        public void GetRelayWhenCodeNotFound(bool value)
+        public void SetRelayWhenCodeNotFound(bool value)
         {
             m_configBytes[9] = (value ? (byte)(m_configBytes[9] | 0x40) : (byte)(m_configBytes[9] & ~0x40));
         }
@@ -1076,7 +1076,7 @@ public class Lid1265Configuration
         /// <summary>
         /// set if the relay should go high when the code is found
         /// </summary>
-        public void GetRelayWhenCodeFound(bool value)
+        public void SetRelayWhenCodeFound(bool value)
         {
             m_configBytes[10] = (value ? (byte)(m_configBytes[10] | 0x40) : (byte)(m_configBytes[10] & ~0x40));
         }

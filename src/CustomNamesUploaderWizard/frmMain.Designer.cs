@@ -265,8 +265,8 @@ namespace CustomNamesUploaderWizard
             this.wizPagLcd,
             this.wizPagSendingNewConfiguration,
             this.wizPagDone});
-            this.wizConfig.FinishButtonClick += new System.ComponentModel.CancelEventHandler(this.wizUploadCustomNames_FinishButtonClick);
-            this.wizConfig.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.wizUploadCustomNames_WizardPageChanging);
+            this.wizConfig.FinishButtonClick += new System.ComponentModel.CancelEventHandler(this.wizConfig_FinishButtonClick);
+            this.wizConfig.WizardPageChanging += new DevComponents.DotNetBar.WizardCancelPageChangeEventHandler(this.wizConfig_WizardPageChanging);
             // 
             // wizPagWelcome
             // 
@@ -2415,7 +2415,7 @@ namespace CustomNamesUploaderWizard
             // 
             this.bgwUploadConfiguration.WorkerReportsProgress = true;
             this.bgwUploadConfiguration.WorkerSupportsCancellation = true;
-            this.bgwUploadConfiguration.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwUploadConfiguration_DoWork);
+            this.bgwUploadConfiguration.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgwUploadConfiguration_DoWork);
             this.bgwUploadConfiguration.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bgwUploadConfiguration_ProgressChanged);
             this.bgwUploadConfiguration.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwUploadConfiguration_RunWorkerCompleted);
             // 

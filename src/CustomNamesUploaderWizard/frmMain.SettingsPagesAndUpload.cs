@@ -186,7 +186,7 @@ namespace CustomNamesUploaderWizard
         /// settings. Each step sends its command and then polls for a reply that starts with the
         /// same prefix and contains "OK\r".
         /// </summary>
-        private void bwUploadConfiguration_DoWork(object sender, DoWorkEventArgs e)
+        private void bgwUploadConfiguration_DoWork(object sender, DoWorkEventArgs e)
         {
 
             UPLOAD_CONFIGURATION_STATEMACHINE stateMachine = UPLOAD_CONFIGURATION_STATEMACHINE.SEND_ETHERNET_CONFIGURATION;

@@ -272,7 +272,7 @@ namespace CustomNamesUploaderWizard
 			cbBaudrate_DropDownChange(sender, false);
 		}
 
-		private void wizUploadCustomNames_WizardPageChanging(object sender, DevComponents.DotNetBar.WizardCancelPageChangeEventArgs e)
+		private void wizConfig_WizardPageChanging(object sender, DevComponents.DotNetBar.WizardCancelPageChangeEventArgs e)
 		{
 			if((e.OldPage == this.wizPagWelcome) && (e.PageChangeSource == DevComponents.DotNetBar.eWizardPageChangeSource.NextButton))
 			{
@@ -345,7 +345,7 @@ namespace CustomNamesUploaderWizard
 			bgwTestCommuncationAndRetrieveConfig.RunWorkerAsync();
 		}
 
-        private void wizUploadCustomNames_FinishButtonClick(object sender, System.ComponentModel.CancelEventArgs e)
+        private void wizConfig_FinishButtonClick(object sender, System.ComponentModel.CancelEventArgs e)
         {
             Close();
         }
