@@ -56,7 +56,7 @@ namespace CustomNamesUploaderWizard
         private void frmComportSetting_SizeChanged(object sender, EventArgs e)
         {
             // Keeps the panel filling the whole borderless form.
-            gprComportSettings.Size = new Size(this.Size.Width, this.Size.Height);
+            gprComportSettings.Size = this.Size;
         }
     }
 }

@@ -593,7 +593,7 @@ namespace CustomNamesUploaderWizard
             bool canceled = false;
             // Snapshot taken before any setter runs, so a cancelled warning can restore the config
             // exactly as it was on entry.
-            string str = m_Lid1265ConfigBytes.ConfigBytes.GetConfigBytesString();
+            string configOnEntry = m_Lid1265ConfigBytes.ConfigBytes.GetConfigBytesString();
             m_Lid1265ConfigBytes.ConfigBytes.SetEepromOverwriteWhenFull(cbEepromOverwrite.Checked);
             m_Lid1265ConfigBytes.ConfigBytes.SetEepromStoreScans(cbEepromStoreScans.Checked);
             m_Lid1265ConfigBytes.ConfigBytes.SetEepromUseCustomName(cbEepromStoreCustomNames.Checked);
@@ -608,7 +608,7 @@ namespace CustomNamesUploaderWizard
             if (ShowOverwriteWarning(m_Lid1265ConfigBytes.ConfigBytes.GetHistoryWillBeDeleted(), m_Lid1265ConfigBytes.ConfigBytes.GetCustomNamesWillBeDeleted()) != System.Windows.Forms.DialogResult.OK)
             {
                 canceled = true;
-                m_Lid1265ConfigBytes.ConfigBytes.SetConfigBytesString(str);
+                m_Lid1265ConfigBytes.ConfigBytes.SetConfigBytesString(configOnEntry);
                 // Reloads the check boxes from the restored bytes so the page shows the restored
                 // state again. The handler does not use its arguments, so null is passed.
                 wizPagMemorySettings_AfterPageDisplayed(null, null);

@@ -190,8 +190,6 @@ namespace CustomNamesUploaderWizard
         {
 
             UPLOAD_CONFIGURATION_STATEMACHINE stateMachine = UPLOAD_CONFIGURATION_STATEMACHINE.SEND_ETHERNET_CONFIGURATION;
-
-            stateMachine = UPLOAD_CONFIGURATION_STATEMACHINE.SEND_ETHERNET_CONFIGURATION;
             
             Stopwatch watch = new Stopwatch();
             string buffer = "";
@@ -200,8 +198,6 @@ namespace CustomNamesUploaderWizard
             
 
 
-            Stopwatch m_runTime = new Stopwatch();
-            m_runTime.Start();
             while (!bgwUploadConfiguration.CancellationPending && (stateMachine != UPLOAD_CONFIGURATION_STATEMACHINE.READY))
             {
                 switch (stateMachine)

@@ -180,7 +180,7 @@ namespace CustomNamesUploaderWizard
 		{
 			// Write throws on a missing or closed port, so ReceivedResponce is called instead and
 			// nothing is written.
-			if ((m_spLid1265 == null) || ((m_spLid1265 != null) && (!m_spLid1265.IsOpen)))
+			if ((m_spLid1265 == null) || (!m_spLid1265.IsOpen))
 			{  
                 m_sendRepeatCommand.ReceivedResponce();
 				return;
@@ -234,12 +234,12 @@ namespace CustomNamesUploaderWizard
                 // Some devices have no caption; they are skipped.
                 if (Convert.ToString(queryObj["Caption"]).Contains("(COM"))
                 {
-                    string joiner = (string)queryObj["Caption"];
+                    string caption = (string)queryObj["Caption"];
                     // This assumes the last '(' opens the port name and the caption ends with
                     // ')'. For example, "USB Serial Port (COM3)" has '(' at 16 and length 22,
                     // giving Substring(17, 4) = "COM3".
-                    string portName = joiner.Substring(joiner.LastIndexOf('(') + 1, joiner.Length - joiner.LastIndexOf('(') - 2);
-                    string description = joiner.Substring(0, joiner.LastIndexOf('('));
+                    string portName = caption.Substring(caption.LastIndexOf('(') + 1, caption.Length - caption.LastIndexOf('(') - 2);
+                    string description = caption.Substring(0, caption.LastIndexOf('('));
                     // The item reads "COM3 | USB Serial Port ". cbBaudrate_DropDownChange relies
                     // on the space before '|' to cut the port name back out.
                     string result = String.Format("{0} | {1}", portName, description);
@@ -356,7 +356,6 @@ namespace CustomNamesUploaderWizard
             // bytes held at that moment. Later visits reuse them without reloading those values.
             if (comportSettingsList.Count == 0)
             {
-                comportSettingsList.Clear();
                 comportSettingsList.Add(new frmComportSetting("COM1 settings", m_Lid1265ConfigBytes.ConfigBytes.GetCom1Baudrate(), m_Lid1265ConfigBytes.ConfigBytes.GetCom1SendCode()));
                 comportSettingsList.Add(new frmComportSetting("COM2 settings", m_Lid1265ConfigBytes.ConfigBytes.GetCom2Baudrate(), m_Lid1265ConfigBytes.ConfigBytes.GetCom2SendCode()));
                 comportSettingsList.Add(new frmComportSetting("COM3 settings", m_Lid1265ConfigBytes.ConfigBytes.GetCom3Baudrate(), m_Lid1265ConfigBytes.ConfigBytes.GetCom3SendCode()));
