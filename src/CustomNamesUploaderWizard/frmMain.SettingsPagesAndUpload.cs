@@ -182,7 +182,7 @@ namespace CustomNamesUploaderWizard
 
         /// <summary>
         /// Runs on the background worker and loops until READY, or until a port that will not open
-        /// cancels it. The upload order is fixed: network settings, delays, code list, then main
+        /// cancels it. The upload order is fixed: network settings, delays, read list, then main
         /// settings. Each step sends its command and then polls for a reply that starts with the
         /// same prefix and contains "OK\r".
         /// </summary>

@@ -9,7 +9,7 @@ namespace CustomNamesUploaderWizard
     {
         /// <summary>
         /// Steps of the connection check. Each SEND state is followed by its WAIT state, and the
-        /// device is asked for version, configuration, ethernet, delays, code list and read list in
+        /// device is asked for version, configuration, delays, code list, read list and ethernet in
         /// that order.
         /// </summary>
         private enum TEST_COMMUNICATION_STATEMACHINE
